@@ -1,0 +1,27 @@
+namespace VALTAVO.Synoza.Api {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DeleteRecord", WrapperNamespace="http://tempuri.org/", IsWrapped=true)]
+    public partial class DeleteRecordRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string sessionId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=1)]
+        public int[] telecastIds;
+        
+        public DeleteRecordRequest() {
+        }
+        
+        public DeleteRecordRequest(string sessionId, int[] telecastIds) {
+            this.sessionId = sessionId;
+            this.telecastIds = telecastIds;
+        }
+    }
+}
