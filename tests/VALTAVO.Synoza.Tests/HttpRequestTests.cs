@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using VALTAVO.Synoza.ApiV3;
 using Xunit;
@@ -16,11 +15,7 @@ namespace VALTAVO.Synoza.Tests
 
         public HttpRequestTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            url = "http://127.0.0.1:" + port + "/api/";
+            url = Loopback.FreeUrl();
             listener.Prefixes.Add(url);
             listener.Start();
         }
