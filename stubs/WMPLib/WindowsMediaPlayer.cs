@@ -12,6 +12,11 @@ namespace WMPLib
                 return new Media(properties.Duration.TotalSeconds, properties.VideoWidth, properties.VideoHeight);
             }
         }
+
+        // The file is read and shut inside newMedia, so the stand-in holds nothing open here.
+        public void close()
+        {
+        }
     }
 
     public class Media

@@ -9,9 +9,16 @@ namespace VALTAVO.Wrapper.Media
     public static tMediaFile ReadFromFile(string Filename)
     {
       var mpl = new WMPLib.WindowsMediaPlayer();
-      var m = mpl.newMedia(Filename);
+      try
+      {
+        var m = mpl.newMedia(Filename);
 
-      return new tMediaFile() { Duration = m.duration, SizeX = m.imageSourceWidth, SizeY = m.imageSourceHeight };
+        return new tMediaFile() { Duration = m.duration, SizeX = m.imageSourceWidth, SizeY = m.imageSourceHeight };
+      }
+      finally
+      {
+        mpl.close();
+      }
     }
 
     /// <summary>
