@@ -41,10 +41,10 @@ namespace VALTAVO.Synoza.ApiV3
 
                 synoResponse.EnsureSuccessStatusCode();
 
-                byte[] base64 = await synoResponse.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+                byte[] body = await synoResponse.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
 
                 // Decoded as UTF-8 whatever charset the server declares.
-                this.Response = Encoding.UTF8.GetString(base64, 0, base64.Length);
+                this.Response = Encoding.UTF8.GetString(body, 0, body.Length);
 
                 return synoResponse.StatusCode;
             }
@@ -74,9 +74,9 @@ namespace VALTAVO.Synoza.ApiV3
 
                 synoResponse.EnsureSuccessStatusCode();
 
-                byte[] base64 = await synoResponse.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
+                byte[] body = await synoResponse.Content.ReadAsByteArrayAsync().ConfigureAwait(false);
 
-                this.Response = Encoding.UTF8.GetString(base64, 0, base64.Length);
+                this.Response = Encoding.UTF8.GetString(body, 0, body.Length);
 
                 return synoResponse.StatusCode;
 
