@@ -8,16 +8,16 @@ namespace VALTAVO.Wrapper.Media
 
     public static tMediaFile ReadFromFile(string Filename)
     {
-      var mpl = new WMPLib.WindowsMediaPlayer();
+      var player = new WMPLib.WindowsMediaPlayer();
       try
       {
-        var m = mpl.newMedia(Filename);
+        var media = player.newMedia(Filename);
 
-        return new tMediaFile() { Duration = m.duration, SizeX = m.imageSourceWidth, SizeY = m.imageSourceHeight };
+        return new tMediaFile() { Duration = media.duration, SizeX = media.imageSourceWidth, SizeY = media.imageSourceHeight };
       }
       finally
       {
-        mpl.close();
+        player.close();
       }
     }
 
